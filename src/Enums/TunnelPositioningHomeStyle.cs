@@ -1,0 +1,11 @@
+namespace Zalvotia.Ics.TunnelPositioning.Enums
+{
+    /// <summary>
+    /// Values are implicit, with Default at 0, so add new members only at the end.
+    /// </summary>
+    public enum TunnelPositioningHomeStyle
+    {
+        Default,//默认
+        CPSB,
+    }
+}
